@@ -109,6 +109,7 @@ namespace Obsalin
             this.Username.Location = new System.Drawing.Point(160, 37);
             this.Username.Name = "Username";
             this.Username.Size = new System.Drawing.Size(220, 20);
+            this.Username.TextChanged += new System.EventHandler(this.Username_TextChanged);
             // 
             // LblPassword
             // 
@@ -122,6 +123,7 @@ namespace Obsalin
             this.Password.Name = "Password";
             this.Password.Size = new System.Drawing.Size(220, 20);
             this.Password.UseSystemPasswordChar = true;
+            this.Password.TextChanged += new System.EventHandler(this.Password_TextChanged);
             // 
             // LblOptions
             // 
@@ -196,6 +198,7 @@ namespace Obsalin
             this.IntervalListMin.Location = new System.Drawing.Point(160, 269);
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Size = new System.Drawing.Size(50, 20);
+            this.IntervalListMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // uiLabel11
             // 
@@ -209,6 +212,7 @@ namespace Obsalin
             this.IntervalListMax.Location = new System.Drawing.Point(236, 269);
             this.IntervalListMax.Name = "IntervalListMax";
             this.IntervalListMax.Size = new System.Drawing.Size(50, 20);
+            this.IntervalListMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblSecond1
             // 
@@ -227,6 +231,7 @@ namespace Obsalin
             this.IntervalNextPageMin.Location = new System.Drawing.Point(160, 297);
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Size = new System.Drawing.Size(50, 20);
+            this.IntervalNextPageMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // uiLabel7
             // 
@@ -240,6 +245,7 @@ namespace Obsalin
             this.IntervalNextPageMax.Location = new System.Drawing.Point(236, 297);
             this.IntervalNextPageMax.Name = "IntervalNextPageMax";
             this.IntervalNextPageMax.Size = new System.Drawing.Size(50, 20);
+            this.IntervalNextPageMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblSecond2
             // 
@@ -258,6 +264,7 @@ namespace Obsalin
             this.IntervalDetailMin.Location = new System.Drawing.Point(160, 325);
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Size = new System.Drawing.Size(50, 20);
+            this.IntervalDetailMin.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // uiLabel1
             // 
@@ -271,6 +278,7 @@ namespace Obsalin
             this.IntervalDetailMax.Location = new System.Drawing.Point(236, 325);
             this.IntervalDetailMax.Name = "IntervalDetailMax";
             this.IntervalDetailMax.Size = new System.Drawing.Size(50, 20);
+            this.IntervalDetailMax.TextChanged += new System.EventHandler(this.Interval_TextChanged);
             // 
             // LblSecond3
             // 
@@ -305,6 +313,7 @@ namespace Obsalin
             this.FilterUrls.Name = "FilterUrls";
             this.FilterUrls.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.FilterUrls.Size = new System.Drawing.Size(548, 360);
+            this.FilterUrls.TextChanged += new System.EventHandler(this.FilterUrls_TextChanged);
             // 
             // FrmYeOpensooqComSetting
             // 

@@ -85,6 +85,34 @@ namespace Obsalin
         {
             if (SdhInit) SetFilterPhoneInitial();
         }
+
+        private void Username_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) Session.Cfg.Username = Username.Text;
+        }
+
+        private void Password_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) Session.Cfg.Password = Password.Text == "" ? "" : Password.Text.EncryptRSA("ﱱﱤﱲﱣﱑﰱﰳﱤﰲﱌﱩﱖﱉﱋﰱﱔﱳﱩﱝﱋ");
+        }
+
+        private void Interval_TextChanged(object sender, EventArgs e)
+        {
+            if (!SdhInit) return;
+            var cfg = Session.Cfg;
+            int v;
+            if (int.TryParse(IntervalListMin.Text, out v)) cfg.IntervalListMin = v;
+            if (int.TryParse(IntervalListMax.Text, out v)) cfg.IntervalListMax = v;
+            if (int.TryParse(IntervalNextPageMin.Text, out v)) cfg.IntervalNextPageMin = v;
+            if (int.TryParse(IntervalNextPageMax.Text, out v)) cfg.IntervalNextPageMax = v;
+            if (int.TryParse(IntervalDetailMin.Text, out v)) cfg.IntervalDetailMin = v;
+            if (int.TryParse(IntervalDetailMax.Text, out v)) cfg.IntervalDetailMax = v;
+        }
+
+        private void FilterUrls_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) Session.Cfg.FilterUrls = FilterUrls.Text;
+        }
         public void SetCfg(AppSettings cfg)
         {
             Username.Text = cfg.Username;

@@ -34,6 +34,11 @@ namespace Obsalin.Tests
             return cfg;
         }
 
+        private static int[] IntervalsOf(AppSettings cfg)
+        {
+            return Array.ConvertAll(Intervals, n => (int)typeof(AppSettings).GetProperty(n).GetValue(cfg));
+        }
+
         private static FrmYeOpensooqComSetting Open(AppSession session)
         {
             var form = new FrmYeOpensooqComSetting(session);
@@ -108,6 +113,49 @@ namespace Obsalin.Tests
                 Assert.Equal(defaults.FilterPhoneInitial, session.Cfg.FilterPhoneInitial);
                 Assert.Equal(defaults.PhoneFormat, session.Cfg.PhoneFormat);
                 Assert.False(session.Cfg.IsSaveOnlyHasPhone);
+                Assert.Equal("", session.Cfg.Username);
+                Assert.Equal(new[] { 1, 5, 1, 5, 1, 5 }, IntervalsOf(session.Cfg));
+                Assert.Equal("", session.Cfg.FilterUrls);
+            }
+        }
+
+        [Fact]
+        public void TypedLoginIntervalsAndUrlsReachTheSettingsAndOpenAgain()
+        {
+            var session = new AppSession("c", "n", new AppSettings());
+            using (var form = Open(session))
+            {
+                Find<TextBox>(form, "Username").Text = "ali";
+                Find<TextBox>(form, "Password").Text = "s3cret";
+                for (int i = 0; i < Intervals.Length; i++)
+                {
+                    Find<TextBox>(form, Intervals[i]).Text = (i + 2).ToString();
+                }
+                Find<TextBox>(form, "FilterUrls").Text = "http://b.example/";
+            }
+
+            Assert.Equal("ali", session.Cfg.Username);
+            Assert.NotEqual("s3cret", session.Cfg.Password);
+            Assert.Equal(new[] { 2, 3, 4, 5, 6, 7 }, IntervalsOf(session.Cfg));
+            Assert.Equal("http://b.example/", session.Cfg.FilterUrls);
+            using (var again = Open(session))
+            {
+                Assert.Equal("ali", Find<TextBox>(again, "Username").Text);
+                Assert.Equal("s3cret", Find<TextBox>(again, "Password").Text);
+                Assert.Equal("7", Find<TextBox>(again, "IntervalDetailMax").Text);
+                Assert.Equal("http://b.example/", Find<TextBox>(again, "FilterUrls").Text);
+            }
+        }
+
+        [Fact]
+        public void AnIntervalThatIsNotAWholeNumberLeavesTheStoredValue()
+        {
+            var session = new AppSession("c", "n", Edited());
+            using (var form = Open(session))
+            {
+                Find<TextBox>(form, "IntervalNextPageMax").Text = "six";
+
+                Assert.Equal(6, session.Cfg.IntervalNextPageMax);
             }
         }
 

@@ -28,6 +28,17 @@ namespace Obsalin.Shared
         }
 
         /// <summary>
+        /// Encrypts text with the RSA key kept in the key container named by key; Base64 out.
+        /// </summary>
+        public static string EncryptRSA(this string text, string key)
+        {
+            using (var rsa = KeyContainer(key))
+            {
+                return Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes(text), false));
+            }
+        }
+
+        /// <summary>
         /// Decrypts Base64 text with the RSA key kept in the key container named by key.
         /// </summary>
         public static string DecryptRSA(this string text, string key)
