@@ -17,7 +17,7 @@ namespace Obsalin.Tests
 
         private static AppSettings Edited()
         {
-            var cfg = new AppSettings
+            return new AppSettings
             {
                 Username = "ali",
                 FilterPhoneInitial = "77",
@@ -31,7 +31,6 @@ namespace Obsalin.Tests
                 IntervalDetailMax = 9,
                 FilterUrls = "http://a.example/",
             };
-            return cfg;
         }
 
         private static int[] IntervalsOf(AppSettings cfg)
