@@ -148,7 +148,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = cfg.IsSaveOnlyHasPhone;
 
             LblInterval.Text = cfg.Interval;
-            LblIntervalList.Text = cfg.GetDetail;
+            LblIntervalList.Text = cfg.GetList;
             LblIntervalNextPage.Text = cfg.NextPage;
             LblIntervalDetail.Text = cfg.GetDetail;
             LblSecond1.Text = cfg.Seconds;

@@ -172,6 +172,7 @@ namespace Obsalin.Tests
 
                     Assert.Equal("Optionen", form.Text);
                     Assert.Equal("Sekunden", Find<Label>(form, "LblSecond3").Text);
+                    Assert.NotEqual(Find<Label>(form, "LblIntervalDetail").Text, Find<Label>(form, "LblIntervalList").Text);
                 }
                 finally
                 {
