@@ -321,7 +321,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Name = "FrmYeOpensooqComSetting";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmYeOpensooqComSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();
