@@ -134,33 +134,33 @@ namespace Obsalin
 
         public void TranslateForm()
         {
-            var cfg = CT.Current;
-            Text = cfg.Options;
+            var texts = CT.Current;
+            Text = texts.Options;
 
-            TabOptions.Text = cfg.Options;
-            TabFilters.Text = cfg.Filters;
+            TabOptions.Text = texts.Options;
+            TabFilters.Text = texts.Filters;
 
-            LblLogin.Text = cfg.Login;
-            LblUsername.Text = cfg.Username;
-            LblPassword.Text = cfg.Password;
-            LblOptions.Text = cfg.Options;
-            IsSaveOnlyHasPhone.Text = cfg.IsSaveOnlyHasPhone;
+            LblLogin.Text = texts.Login;
+            LblUsername.Text = texts.Username;
+            LblPassword.Text = texts.Password;
+            LblOptions.Text = texts.Options;
+            IsSaveOnlyHasPhone.Text = texts.IsSaveOnlyHasPhone;
 
-            LblInterval.Text = cfg.Interval;
-            LblIntervalList.Text = cfg.GetList;
-            LblIntervalNextPage.Text = cfg.NextPage;
-            LblIntervalDetail.Text = cfg.GetDetail;
-            LblSecond1.Text = cfg.Seconds;
-            LblSecond2.Text = cfg.Seconds;
-            LblSecond3.Text = cfg.Seconds;
-            LblFilterUrls.Text = cfg.FilterBlockedUrls;
-            BtnReset.Text = cfg.ResetDefault;
+            LblInterval.Text = texts.Interval;
+            LblIntervalList.Text = texts.GetList;
+            LblIntervalNextPage.Text = texts.NextPage;
+            LblIntervalDetail.Text = texts.GetDetail;
+            LblSecond1.Text = texts.Seconds;
+            LblSecond2.Text = texts.Seconds;
+            LblSecond3.Text = texts.Seconds;
+            LblFilterUrls.Text = texts.FilterBlockedUrls;
+            BtnReset.Text = texts.ResetDefault;
         }
 
         public void SetFilterPhoneInitial()
         {
             string phoneNums = "";
-            var s = "";
+            var prefix = "";
 
             try
             {
@@ -168,16 +168,16 @@ namespace Obsalin
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    s = PhoneFormat.Text.GetBetween("洕", "끈");
+                    prefix = PhoneFormat.Text.GetBetween("洕", "끈");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var a = FilterPhoneInitial.Text.Split("樅", StringSplitOptions.None);
-                        var l = new List<string>();
-                        foreach (var item in a)
+                        var initials = FilterPhoneInitial.Text.Split("樅", StringSplitOptions.None);
+                        var numbers = new List<string>();
+                        foreach (var item in initials)
                         {
-                            l.Add(s + item + "뒂뒂");
+                            numbers.Add(prefix + item + "뒂뒂");
                         }
-                        phoneNums = string.Join("꼤꼨", l);
+                        phoneNums = string.Join("꼤꼨", numbers);
                     }
                 }
             }
